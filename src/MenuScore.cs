@@ -3,11 +3,11 @@ using UnityEngine.UI;
 
 public class MenuScore : MonoBehaviour {
 
-	TextMesh score;
-    TextMesh score2;
-    Canvas bus2Unlockcanvas;
-    Canvas bus3Unlockcanvas;
-    Canvas bus4Unlockcanvas;
+	public TextMesh score;
+    public TextMesh score2;
+    public Canvas bus2Unlockcanvas;
+    public Canvas bus3Unlockcanvas;
+    public Canvas bus4Unlockcanvas;
 
 	void Start () {
 

@@ -1,3 +1,4 @@
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -39,5 +40,19 @@ public class Tests {
 		typeof (WikiScript).GetMethod (player).Invoke (wiki, null);
 		foreach (var panel in panels)
 			Assert.Equal (panel.Name == player.ToLower (), ((GameObject) panel.GetValue (wiki)).activeSelf);
+	}
+
+	[Theory]
+	[InlineData (2319, false, false, false)]
+	[InlineData (2320, true, false, false)]
+	[InlineData (2335, true, true, false)]
+	[InlineData (2342, true, true, true)]
+	public void AwakeShowsScoreAndUnlocksBuses (int score, bool bus2, bool bus3, bool bus4) {
+		PlayerPrefs.SetInt ("scoreFinal", score);
+		var menu = new MenuScore { score = new TextMesh (), score2 = new TextMesh (), bus2Unlockcanvas = new Canvas (), bus3Unlockcanvas = new Canvas (), bus4Unlockcanvas = new Canvas () };
+		typeof (MenuScore).GetMethod ("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke (menu, null);
+		Assert.Equal ("score: " + score, menu.score.text);
+		Assert.Equal ("score: " + score, menu.score2.text);
+		Assert.Equal (new[] { bus2, bus3, bus4 }, new[] { menu.bus2Unlockcanvas.enabled, menu.bus3Unlockcanvas.enabled, menu.bus4Unlockcanvas.enabled });
 	}
 }
